@@ -1,0 +1,635 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.IO;
+
+/// <summary>
+/// Keeps four categories of usage records, each in its own text file, plus six counters and a
+/// last-run date in a settings file. Once any file operation fails, the fault flag stays set,
+/// because nothing in this class clears it after construction. From then on, record writes and
+/// counter saves are skipped without a message.
+/// </summary>
+public sealed class UsageStore
+{
+    private List<UsageRecord> appsC;
+    private List<UsageRecord> snippetsC;
+    private List<UsageRecord> autocorrectC;
+    private List<UsageRecord> internetC;
+
+    private string appsPath;
+    private string snippetsPath;
+    private string autocorrectPath;
+    private string internetPath;
+    private string fpropertiesPath;
+    private int appPropertyFontNote;
+    private int appPropertyFontDefinition;
+    private int appPropertyFontSynonyms;
+    private int appPropertyFontTranslation;
+    private int appPropertyFontFavourites;
+    private int appPropertyFontNotes;
+    private string iconPath;
+    private string appPath;
+    private DateTime logupdate;
+    private bool isException = false;
+    string appname = "";
+    string appcolor = "";
+    string apppath = "";
+
+    /// <summary>
+    /// Paths start empty, so BuildFilePaths must run before any load or save. The settings and
+    /// template paths are not set here and stay null until BuildFilePaths runs.
+    /// </summary>
+    public UsageStore()
+    {
+        SetTertiaryRecords(new List<UsageRecord>());
+        SetSecondaryRecords(new List<UsageRecord>());
+        SetPrimaryRecords(new List<UsageRecord>());
+        SetQuaternaryRecords(new List<UsageRecord>());
+        SetSecondaryRecordsPath(String.Empty);
+        SetTertiaryRecordsPath(String.Empty);
+        SetPrimaryRecordsPath(String.Empty);
+        SetCounterFilePath(String.Empty);
+        SetQuaternaryRecordsPath(String.Empty);
+        SetSessionCount(0);
+        SetErrorCount(0);
+        SetExportCount(0);
+        SetSaveCount(0);
+        SetRetryCount(0);
+        SetOpenCount(0);
+        SetLastRunDate(new DateTime());
+        SetFaulted(false);
+    }
+
+    /// <summary>
+    /// Does the same reset as the parameterless constructor, but with the identity already stored,
+    /// so BuildFilePaths can follow directly. The fault flag keeps its field initializer, false.
+    /// </summary>
+    public UsageStore(string p1, string p2, string p3)
+    {
+        appcolor = p1;
+        appname = p2;
+        apppath = p3;
+        SetTertiaryRecords(new List<UsageRecord>());
+        SetSecondaryRecords(new List<UsageRecord>());
+        SetPrimaryRecords(new List<UsageRecord>());
+        SetQuaternaryRecords(new List<UsageRecord>());
+        SetSecondaryRecordsPath(String.Empty);
+        SetTertiaryRecordsPath(String.Empty);
+        SetPrimaryRecordsPath(String.Empty);
+        SetCounterFilePath(String.Empty);
+        SetQuaternaryRecordsPath(String.Empty);
+        SetSessionCount(0);
+        SetErrorCount(0);
+        SetExportCount(0);
+        SetSaveCount(0);
+        SetRetryCount(0);
+        SetOpenCount(0);
+        SetLastRunDate(new DateTime());
+    }
+
+    /// <summary>
+    /// Replaces the whole settings file on each save. A failure shows a message and sets the fault
+    /// flag, which then also blocks record writes and counter saves.
+    /// </summary>
+    public void SaveSettings()
+    {
+        try
+        {
+            using (TextWriter sr = TextWriter.Synchronized(new StreamWriter(GetSettingsPath())))
+            {
+                sr.WriteLine(StringLookup.nk(177404005) + GetSessionCount());
+                sr.WriteLine(StringLookup.nk(177404026) + GetErrorCount());
+                sr.WriteLine(StringLookup.nk(177404016) + GetExportCount());
+                sr.WriteLine(StringLookup.nk(177403973) + GetOpenCount());
+                sr.WriteLine(StringLookup.nk(177403995) + GetSaveCount());
+                sr.WriteLine(StringLookup.nk(177403985) + GetRetryCount());
+                sr.WriteLine(StringLookup.nk(177405862) + GetLastRunDate().ToString(GlobalStrings.FORMAT_DATE_TIME));
+            }
+        }
+        catch (Exception e)
+        {
+            MessageBox.Show(GlobalStrings.ERROR_SAVING_CONFIG_FILES + e.Message);
+            SetFaulted(true);
+        }
+    }
+
+    /// <summary>
+    /// On first run the template copy becomes the settings file. Lines are matched by the text
+    /// before the first ':', so their order does not matter and unknown keys are ignored.
+    /// </summary>
+    public void LoadSettings()
+    {
+        try
+        {
+            if (!File.Exists(GetSettingsPath()))
+            {
+                File.Copy(GetTemplatePath(), GetSettingsPath());
+            }
+            StreamReader sr = new StreamReader(GetSettingsPath());
+            using (TextReader tr2 = TextReader.Synchronized(sr))
+            {
+                String line = String.Empty;
+                while ((line = tr2.ReadLine()) != null)
+                {
+                    // The value is only the text between the first and second ':', so any further
+                    // colons cut it short. A line with no ':' throws on arr2[1]. The catch then
+                    // keeps the values read so far and sets the fault flag.
+                    String[] arr2 = line.Split(':');
+                    if (arr2[0] == GlobalStrings.NOTE)
+                    {
+                        SetSessionCount(Convert.ToInt32(arr2[1]));
+                    }
+                    else if (arr2[0] == GlobalStrings.SYNONYMS)
+                    {
+                        SetErrorCount(Convert.ToInt32(arr2[1]));
+                    }
+                    else if (arr2[0] == GlobalStrings.INTERNET)
+                    {
+                        SetExportCount(Convert.ToInt32(arr2[1]));
+                    }
+                    else if (arr2[0] == GlobalStrings.TRANSLATION)
+                    {
+                        SetOpenCount(Convert.ToInt32(arr2[1]));
+                    }
+                    else if (arr2[0] == GlobalStrings.LIST)
+                    {
+                        SetSaveCount(Convert.ToInt32(arr2[1]));
+                    }
+                    else if (arr2[0] == GlobalStrings.DEFINITION)
+                    {
+                        SetRetryCount(Convert.ToInt32(arr2[1]));
+                    }
+                    else if (arr2[0] == GlobalStrings.LOG_UPDATE)
+                    {
+                        // A null provider means the current culture is used. SaveSettings writes
+                        // with the same FORMAT_DATE_TIME, so both places must change together.
+                        SetLastRunDate(DateTime.ParseExact(arr2[1], GlobalStrings.FORMAT_DATE_TIME, null));
+                    }
+                }
+            }
+        }
+        catch (Exception e)
+        {
+            MessageBox.Show(GlobalStrings.ERROR_SAVING_CONFIG_FILES + e.Message);
+            SetFaulted(true);
+        }
+    }
+
+    /// <summary>
+    /// Categories 1 to 4 select the primary, secondary, tertiary or quaternary list and path. Any
+    /// other value keeps the new empty list and the empty path set in the first two lines.
+    /// </summary>
+    public void RecordUsage(string word, string meaning, int category)
+    {
+        List<UsageRecord> list = new List<UsageRecord>();
+        string path = String.Empty;
+        if (category == 1)
+        {
+            list = GetPrimaryRecords();
+            path = GetPrimaryRecordsPath();
+        }
+        else if (category == 2)
+        {
+            list = GetSecondaryRecords();
+            path = GetSecondaryRecordsPath();
+        }
+        else if (category == 3)
+        {
+            list = GetTertiaryRecords();
+            path = GetTertiaryRecordsPath();
+        }
+        else if (category == 4)
+        {
+            list = GetQuaternaryRecords();
+            path = GetQuaternaryRecordsPath();
+        }
+        bool found = false;
+        if (list == null)
+        {
+            list = new List<UsageRecord>();
+            list.Add(new UsageRecord(word, meaning, 1));
+        }
+        else
+        {
+            // The loop does not break, so every record matching both word and meaning is
+            // incremented. A new record starting at 1 is added only when none matched.
+            foreach (UsageRecord record in list)
+            {
+                if (record.fg() == word && record.ff() == meaning)
+                {
+                    record.ff(record.abb() + 1);
+                    found = true;
+                }
+            }
+            if (!found)
+            {
+                list.Add(new UsageRecord(word, meaning, 1));
+            }
+        }
+        // The whole category file is rewritten after each single use.
+        WriteRecordFile(path, list);
+    }
+
+    public void SetIdentity(string p1, string p2, string p3)
+    {
+        appcolor = p1;
+        appname = p2;
+        apppath = p3;
+    }
+
+    public void BuildFilePaths()
+    {
+        // Each path is a base, a separator, appname, another separator, appname again, and a
+        // per-file suffix. The data files sit under appcolor.
+        SetSecondaryRecordsPath(appcolor + StringLookup.nk(177394603) + appname + StringLookup.nk(177394603) + appname + StringLookup.nk(177405916));
+        SetTertiaryRecordsPath(appcolor + StringLookup.nk(177394603) + appname + StringLookup.nk(177394603) + appname + StringLookup.nk(177405733));
+        SetCounterFilePath(appcolor + StringLookup.nk(177394603) + appname + StringLookup.nk(177394603) + appname + StringLookup.nk(177405709));
+        SetPrimaryRecordsPath(appcolor + StringLookup.nk(177394603) + appname + StringLookup.nk(177394603) + appname + StringLookup.nk(177405719));
+        SetQuaternaryRecordsPath(appcolor + StringLookup.nk(177394603) + appname + StringLookup.nk(177394603) + appname + StringLookup.nk(177405792));
+        SetSettingsPath(appcolor + StringLookup.nk(177394603) + appname + StringLookup.nk(177394603) + appname + StringLookup.nk(177405770));
+        // This has the same suffix as the settings path, so the template is the settings file name
+        // under apppath instead of appcolor.
+        SetTemplatePath(apppath + StringLookup.nk(177394603) + appname + StringLookup.nk(177394603) + appname + StringLookup.nk(177405770));
+    }
+
+    /// <summary>
+    /// Does nothing once the fault flag is set. Otherwise the whole file is rewritten from the list
+    /// on every call, not appended.
+    /// </summary>
+    public void WriteRecordFile(string path, List<UsageRecord> list)
+    {
+        if (!isException)
+        {
+
+            try
+            {
+                if (!File.Exists(path))
+                {
+                    File.Create(path).Close();
+                }
+                using (TextWriter tw = TextWriter.Synchronized(new StreamWriter(path)))
+                {
+                    for (int i = 0; i < list.Count; i++)
+                    {
+                        UsageRecord w = list[i];
+                        // The fields are written in the order ReadRecordFile expects: fg, ff, abb.
+                        // ReadRecordFile splits on '|', so VERTICALBAR has to be that character,
+                        // and a value containing '|' shifts the fields when read back.
+                        tw.WriteLine(w.fg() + GlobalStrings.VERTICALBAR + w.ff() + GlobalStrings.VERTICALBAR + w.abb());
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(GlobalStrings.ERROR_SAVING_COUNTER_FILES + e.Message);
+                SetFaulted(true);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Returns null only when the file is missing, which lets LoadRecords keep the list it already
+    /// has. On a read error it returns the records parsed before the failure and sets the fault
+    /// flag.
+    /// </summary>
+    public List<UsageRecord> ReadRecordFile(string path)
+    {
+        if (File.Exists(path))
+        {
+            List<UsageRecord> l = new List<UsageRecord>();
+            try
+            {
+                using (TextReader tr = TextReader.Synchronized(new StreamReader(path)))
+                {
+                    String line = String.Empty;
+                    // Reading stops at the first empty or whitespace-only line, so any records
+                    // after a blank line are not loaded.
+                    while (!String.IsNullOrWhiteSpace(line = tr.ReadLine()))
+                    {
+                        String[] arr = line.Split('|');
+                        // The third field must parse as Int32, and every line needs at least three
+                        // fields. Otherwise the exception is caught below.
+                        UsageRecord w = new UsageRecord(arr[0], arr[1], Convert.ToInt32(arr[2]));
+                        l.Add(w);
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(GlobalStrings.ERROR_SAVING_COUNTER_FILES + e.Message);
+                SetFaulted(true);
+            }
+            return l;
+        }
+        else
+        {
+            return null;
+        }
+    }
+
+    public List<UsageRecord> GetTertiaryRecords()
+    {
+        return appsC;
+    }
+
+    public void SetTertiaryRecords(List<UsageRecord> apps)
+    {
+        this.appsC = apps;
+    }
+
+    public List<UsageRecord> GetSecondaryRecords()
+    {
+        return snippetsC;
+    }
+
+    public void SetSecondaryRecords(List<UsageRecord> snippets)
+    {
+        this.snippetsC = snippets;
+    }
+
+    public List<UsageRecord> GetPrimaryRecords()
+    {
+        return autocorrectC;
+    }
+
+    public void SetPrimaryRecords(List<UsageRecord> autocorrect)
+    {
+        this.autocorrectC = autocorrect;
+    }
+
+    public List<UsageRecord> GetQuaternaryRecords()
+    {
+        return internetC;
+    }
+
+    public void SetQuaternaryRecords(List<UsageRecord> internet)
+    {
+        this.internetC = internet;
+    }
+
+    /// <summary>
+    /// Skipped entirely once faulted. LoadCounters splits these lines on '|' and matches the first
+    /// field.
+    /// </summary>
+    public void SaveCounters(int first, int second, int third, int fourth, int fifth)
+    {
+        if (!IsFaulted())
+        {
+            try
+            {
+                if (!File.Exists(GetCounterFilePath()))
+                {
+                    File.Create(GetCounterFilePath()).Close();
+                }
+                using (TextWriter tw = TextWriter.Synchronized(new StreamWriter(GetCounterFilePath())))
+                {
+                    tw.WriteLine(StringLookup.nk(177405790) + first);
+                    tw.WriteLine(StringLookup.nk(177404231) + second);
+                    tw.WriteLine(StringLookup.nk(177405779) + third);
+                    tw.WriteLine(StringLookup.nk(177404036) + fourth);
+                    tw.WriteLine(StringLookup.nk(177404252) + fifth);
+                }
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(GlobalStrings.ERROR_READING_CONFIG_FILES + e.Message);
+                SetFaulted(true);
+            }
+        }
+    }
+
+    /// <summary>
+    /// A missing counter file leaves all five flags as they are. A bad line stops reading, keeps
+    /// the values applied so far, and sets the fault flag.
+    /// </summary>
+    public void LoadCounters(StatusFlags first, StatusFlags second, StatusFlags third, StatusFlags fourth, StatusFlags fifth)
+    {
+        try
+        {
+            if (File.Exists(GetCounterFilePath()))
+            {
+                using (TextReader tr = TextReader.Synchronized(new StreamReader(GetCounterFilePath())))
+                {
+                    String line = String.Empty;
+                    while ((line = tr.ReadLine()) != null)
+                    {
+                        String[] arr = line.Split('|');
+                        if (arr[0] == GlobalStrings.APP)
+                        {
+                            first.bv(Convert.ToInt32(arr[1]));
+                        }
+                        else if (arr[0] == GlobalStrings.NOTE)
+                        {
+                            second.bv(Convert.ToInt32(arr[1]));
+                        }
+                        else if (arr[0] == GlobalStrings.AUTOCORRECT)
+                        {
+                            third.bv(Convert.ToInt32(arr[1]));
+                        }
+                        else if (arr[0] == StringLookup.nk(177405596))
+                        {
+                            fourth.bv(Convert.ToInt32(arr[1]));
+                        }
+                        else if (arr[0] == GlobalStrings.SYNONYMS)
+                        {
+                            fifth.bv(Convert.ToInt32(arr[1]));
+                        }
+                    }
+                }
+            }
+        }
+        catch (Exception e)
+        {
+            MessageBox.Show(GlobalStrings.ERROR_READING_CONFIG_FILES + e.Message);
+            SetFaulted(true);
+        }
+    }
+
+    /// <summary>
+    /// A failed write sets the fault flag, so the writes after it in this call are skipped.
+    /// </summary>
+    public void SaveRecords()
+    {
+        WriteRecordFile(GetTertiaryRecordsPath(), GetTertiaryRecords());
+        WriteRecordFile(GetSecondaryRecordsPath(), GetSecondaryRecords());
+        WriteRecordFile(GetPrimaryRecordsPath(), GetPrimaryRecords());
+        WriteRecordFile(GetQuaternaryRecordsPath(), GetQuaternaryRecords());
+    }
+
+    /// <summary>
+    /// A category whose file is missing keeps its current in-memory list.
+    /// </summary>
+    public void LoadRecords()
+    {
+        List<UsageRecord> l = new List<UsageRecord>();
+        if ((l = ReadRecordFile(GetPrimaryRecordsPath())) != null)
+        {
+            SetPrimaryRecords(l);
+        }
+
+        if ((l = ReadRecordFile(GetTertiaryRecordsPath())) != null)
+        {
+            SetTertiaryRecords(l);
+        }
+
+        if ((l = ReadRecordFile(GetSecondaryRecordsPath())) != null)
+        {
+            SetSecondaryRecords(l);
+        }
+
+        if ((l = ReadRecordFile(GetQuaternaryRecordsPath())) != null)
+        {
+            SetQuaternaryRecords(l);
+        }
+    }
+
+    public string GetSecondaryRecordsPath()
+    {
+        return appsPath;
+    }
+
+    public void SetSecondaryRecordsPath(string appsPath)
+    {
+        this.appsPath = appsPath;
+    }
+
+    public string GetTertiaryRecordsPath()
+    {
+        return snippetsPath;
+    }
+
+    public void SetTertiaryRecordsPath(string snippetsPath)
+    {
+        this.snippetsPath = snippetsPath;
+    }
+
+    public string GetPrimaryRecordsPath()
+    {
+        return autocorrectPath;
+    }
+
+    public void SetPrimaryRecordsPath(string autocorrectPath)
+    {
+        this.autocorrectPath = autocorrectPath;
+    }
+
+    public string GetCounterFilePath()
+    {
+        return internetPath;
+    }
+
+    public void SetCounterFilePath(string internetPath)
+    {
+        this.internetPath = internetPath;
+    }
+
+    public void SetQuaternaryRecordsPath(string path)
+    {
+        this.fpropertiesPath = path;
+    }
+
+    public string GetQuaternaryRecordsPath()
+    {
+        return fpropertiesPath;
+    }
+
+    public int GetSessionCount()
+    {
+        return appPropertyFontNote;
+    }
+
+    public void SetSessionCount(int appPropertyFontNote)
+    {
+        this.appPropertyFontNote = appPropertyFontNote;
+    }
+
+    public int GetErrorCount()
+    {
+        return appPropertyFontDefinition;
+    }
+
+    public void SetErrorCount(int appPropertyFontDefinition)
+    {
+        this.appPropertyFontDefinition = appPropertyFontDefinition;
+    }
+
+    public int GetExportCount()
+    {
+        return appPropertyFontSynonyms;
+    }
+
+    public void SetExportCount(int appPropertyFontSynonyms)
+    {
+        this.appPropertyFontSynonyms = appPropertyFontSynonyms;
+    }
+
+    public int GetSaveCount()
+    {
+        return appPropertyFontTranslation;
+    }
+
+    public void SetSaveCount(int appPropertyFontTranslation)
+    {
+        this.appPropertyFontTranslation = appPropertyFontTranslation;
+    }
+
+    public int GetRetryCount()
+    {
+        return appPropertyFontFavourites;
+    }
+
+    public void SetRetryCount(int appPropertyFontFavourites)
+    {
+        this.appPropertyFontFavourites = appPropertyFontFavourites;
+    }
+
+    public string GetSettingsPath()
+    {
+        return iconPath;
+    }
+
+    public void SetSettingsPath(string iconPath)
+    {
+        this.iconPath = iconPath;
+    }
+
+    public string GetTemplatePath()
+    {
+        return appPath;
+    }
+
+    public void SetTemplatePath(string appPath)
+    {
+        this.appPath = appPath;
+    }
+
+    public DateTime GetLastRunDate()
+    {
+        return logupdate;
+    }
+
+    public void SetLastRunDate(DateTime d)
+    {
+        logupdate = d;
+    }
+
+    public bool IsFaulted()
+    {
+        return isException;
+    }
+
+    public void SetFaulted(bool b)
+    {
+        isException = b;
+    }
+
+    public int GetOpenCount()
+    {
+        return appPropertyFontNotes;
+    }
+
+    public void SetOpenCount(int appPropertyFontNotes)
+    {
+        this.appPropertyFontNotes = appPropertyFontNotes;
+    }
+}
