@@ -340,3 +340,40 @@ namespace SecondKey.Ixbetia {
         string GetLatestVersion(string edition);
     }
 }
+
+namespace SecondKey.Ixbetia {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="StructuralObject", Namespace="http://schemas.datacontract.org/2004/07/System.Data.Objects.DataClasses", IsReference=true)]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ComplexObject))]
+    public class StructuralObject : System.ComponentModel.INotifyPropertyChanged {
+        
+        [field:System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class IxbetiaClient : System.ServiceModel.ClientBase<SecondKey.Ixbetia.Ixbetia> {
+        
+        /// <summary>
+        /// The endpoint comes from the application's configuration file.
+        /// </summary>
+        public IxbetiaClient() {
+        }
+        
+        public string GetLatestVersion(string edition) {
+            return base.Channel.GetLatestVersion(edition);
+        }
+    }
+}
