@@ -281,7 +281,7 @@ namespace SecondKey
                 // maps, has an AS of at most 10 and a suggestion of at most 20 characters, and has
                 // an AS shorter than the suggestion ("brb" 3 vs "be right back" 13).
                 if (string.IsNullOrEmpty(textBoxAsSuggestion.Text.Trim()) ||
-                    textBoxAsSuggestion.Text.Trim() == ".NET " ||
+                    textBoxAsSuggestion.Text == ".NET " ||
                     string.IsNullOrEmpty(textBoxFindSuggestionAs.Text.Trim()) ||
                     textBoxFindSuggestionAs.Text == "Search by...")
                 {
@@ -316,10 +316,10 @@ namespace SecondKey
                     try
                     {
                         // The file is written before the grid and map change, so a write failure
-                        // leaves both untouched. Append mode adds one "AS=suggestion" line.
+                        // leaves both untouched. Append mode adds one "AS|suggestion" line.
                         using (TextWriter writer = TextWriter.Synchronized(new StreamWriter(m_Settings.GetMapPath(), true)))
                         {
-                            writer.WriteLine(textBoxAsSuggestion.Text.Trim() + "=" + textBoxFindSuggestionAs.Text.Trim());
+                            writer.WriteLine(textBoxAsSuggestion.Text.Trim() + "|" + textBoxFindSuggestionAs.Text.Trim());
                         }
                         dataGridViewShortFormsList.Rows.Add(textBoxAsSuggestion.Text.Trim(), textBoxFindSuggestionAs.Text.Trim());
                         m_Settings.GetPrimaryMap().Add(textBoxAsSuggestion.Text.Trim(), textBoxFindSuggestionAs.Text.Trim());
@@ -383,7 +383,7 @@ namespace SecondKey
                     {
                         foreach (KeyValuePair<string, string> keyValue in m_Settings.GetPrimaryMap())
                         {
-                            writer.WriteLine(keyValue.Key + "=" + keyValue.Value);
+                            writer.WriteLine(keyValue.Key + "|" + keyValue.Value);
                         }
                     }
                 }

@@ -45,11 +45,10 @@ namespace SecondKey.Tests
         }
 
         /// <summary>
-        /// Presses and releases a key on the control that has the focus.
+        /// Presses and releases a key on the control.
         /// </summary>
         public static void Press(Control control, Keys key)
         {
-            control.Focus();
             foreach (string method in new string[] { "OnKeyDown", "OnKeyUp" })
             {
                 typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance)
@@ -59,8 +58,8 @@ namespace SecondKey.Tests
         }
 
         /// <summary>
-        /// Runs the action and clicks the button of the given answer in the message box it shows;
-        /// returns the box's text, or null when none was shown.
+        /// Runs the action and clicks the button of the given answer in each message box it shows;
+        /// returns the first box's text, or null when none was shown.
         /// </summary>
         public static string Answer(DialogResult answer, Action action)
         {
@@ -72,24 +71,44 @@ namespace SecondKey.Tests
                 Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                 if (box != null)
                 {
-                    timer.Stop();
-                    text = Get<string>(box, "msgbox_text");
+                    text = text ?? Get<string>(box, "msgbox_text");
                     Get<Button[]>(box, "buttons").First(b => b != null && b.Text == answer.ToString()).PerformClick();
                 }
             };
             timer.Start();
-            action();
-            timer.Stop();
-            timer.Dispose();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
             return text;
         }
+    }
 
-        public static void CloseAll()
+    /// <summary>
+    /// Each test starts with a new settings folder and ends with every window closed.
+    /// </summary>
+    public abstract class GuiTest : IDisposable
+    {
+        protected GuiTest()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            Folder = Gui.NewHome();
+        }
+
+        protected string Folder { get; private set; }
+
+        public void Dispose()
+        {
+            Gui.Answer(DialogResult.OK, () =>
             {
-                form.Close();
-            }
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    form.Close();
+                }
+            });
         }
     }
 }

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace SecondKey.Tests
 {
-    public class StartTests
+    public class StartTests : GuiTest
     {
         /// <summary>
         /// The options that the settings file holds, in the order of these tests' arrays.
@@ -38,10 +38,9 @@ namespace SecondKey.Tests
         [Fact]
         public void FirstStartLoadsTheTemplate()
         {
-            string folder = Gui.NewHome();
             AppSettings s = SettingsOf(Start());
 
-            Assert.True(File.Exists(Path.Combine(folder, "English", "English177399758")));
+            Assert.True(File.Exists(Path.Combine(Folder, "English", "English177399758")));
             Assert.False(s.GetHasError());
             Assert.Equal(new bool[] { true, true, false, true, true, false, false, true, true, true, false, false, true, true, true },
                 Options(s));
@@ -56,7 +55,6 @@ namespace SecondKey.Tests
             Assert.Equal(20, s.GetSecondaryMap().Count);
             Assert.Equal("London", s.GetSecondaryMap()["london"]);
             Assert.Equal("the", s.GetResourceMap()["teh"]);
-            Gui.CloseAll();
         }
 
         /// <summary>
@@ -66,7 +64,6 @@ namespace SecondKey.Tests
         [Fact]
         public void ClosingSavesWhatTheNextStartReads()
         {
-            Gui.NewHome();
             Basic basic = Start();
             for (int round = 0; round < 2; round++)
             {
@@ -92,13 +89,11 @@ namespace SecondKey.Tests
                         new int[] { Binding(s, n).GetNumericKey(), Binding(s, n).GetKeyMode() });
                 }
             }
-            Gui.CloseAll();
         }
 
         [Fact]
         public void EachButtonOpensItsDialog()
         {
-            Gui.NewHome();
             Basic basic = Start();
             Gui.Get<Button>(basic, "btnMyShortForms").PerformClick();
             Assert.Equal(10, Gui.Get<DataGridView>(Gui.Open<FrmMyShortForms>(), "dataGridViewShortFormsList").Rows.Count);
@@ -114,7 +109,6 @@ namespace SecondKey.Tests
             Assert.True(basic.Visible);
 
             Assert.NotNull(Gui.Answer(DialogResult.OK, () => Gui.Get<Button>(basic, "btnCheckForUpdate").PerformClick()));
-            Gui.CloseAll();
         }
     }
 }
