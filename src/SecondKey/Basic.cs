@@ -6,11 +6,13 @@ using System.Windows.Forms;
 namespace SecondKey
 {
     /// <summary>
-    /// The main window. At start it loads the settings and registers the global hotkeys; its
-    /// buttons open the dialogs; closing saves the settings.
+    /// The main window. At start it loads the settings and the usage statistics and registers the
+    /// global hotkeys; its buttons and those hotkeys open the dialogs; closing saves both.
     /// </summary>
     public class Basic : Form
     {
+        private const int WM_HOTKEY = 0x0312;
+
         /// <summary>
         /// Set when the main window hides itself for a dialog, which then shows it again on close.
         /// </summary>
@@ -27,6 +29,7 @@ namespace SecondKey
         private Button btnGlobalHotkeys;
         private Button btnCheckForUpdate;
         private AppSettings settings = new AppSettings();
+        private UsageStore usage;
 
         public Basic()
         {
@@ -45,6 +48,13 @@ namespace SecondKey
             settings.ReloadResourceMap();
             settings.SetHotKeyHost(this);
             settings.RegisterHotKeysFromControl();
+            usage = new UsageStore(settings.GetTargetFolder(), settings.GetKeyLayout(), settings.GetSourceFolder());
+            usage.BuildFilePaths();
+            usage.LoadSettings();
+            usage.LoadRecords();
+            // This start is one more session.
+            usage.SetSessionCount(usage.GetSessionCount() + 1);
+            usage.SetLastRunDate(DateTime.Now);
         }
 
         protected override void Dispose(bool disposing)
@@ -139,6 +149,42 @@ namespace SecondKey
             settings.SaveSettings();
             settings.SaveBindings();
             settings.UnregisterHotKeys();
+            usage.SaveRecords();
+            usage.SaveSettings();
+        }
+
+        /// <summary>
+        /// A WM_HOTKEY carries the id of its hotkey in wParam, and each hotkey does what its button
+        /// does; HotKey3 brings the main window back.
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == WM_HOTKEY)
+            {
+                int id = m.WParam.ToInt32();
+                if (id == settings.HotKey1.GetId())
+                {
+                    btnMyShortForms_Click(this, EventArgs.Empty);
+                }
+                else if (id == settings.HotKey2.GetId())
+                {
+                    btnCheckForUpdate_Click(this, EventArgs.Empty);
+                }
+                else if (id == settings.HotKey3.GetId())
+                {
+                    Show();
+                    Activate();
+                }
+                else if (id == settings.HotKey4.GetId())
+                {
+                    btnGlobalHotkeys_Click(this, EventArgs.Empty);
+                }
+                else if (id == settings.HotKey5.GetId())
+                {
+                    btnMyCapitals_Click(this, EventArgs.Empty);
+                }
+            }
+            base.WndProc(ref m);
         }
     }
 }

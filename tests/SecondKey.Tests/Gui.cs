@@ -89,7 +89,8 @@ namespace SecondKey.Tests
     }
 
     /// <summary>
-    /// Each test starts with a new settings folder and ends with every window closed.
+    /// Each test starts with a new settings folder and ends with every window closed, the newest
+    /// first.
     /// </summary>
     public abstract class GuiTest : IDisposable
     {
@@ -104,7 +105,7 @@ namespace SecondKey.Tests
         {
             Gui.Answer(DialogResult.OK, () =>
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
                 {
                     form.Close();
                 }
