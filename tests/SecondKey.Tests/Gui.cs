@@ -110,6 +110,7 @@ namespace SecondKey.Tests
                     form.Close();
                 }
             });
+            Directory.Delete(Path.GetDirectoryName(Folder), true);
         }
     }
 }

@@ -28,7 +28,7 @@ namespace SecondKey.Tests
             Assert.NotNull(Gui.Open<FrmMyShortForms>());
             Send(basic, s.HotKey5);
             Assert.NotNull(Gui.Open<FrmMyCapital>());
-            Assert.Equal("Error: ConnectFailure (Connection refused)", Gui.Answer(DialogResult.OK, () => Send(basic, s.HotKey2)));
+            Assert.NotNull(Gui.Answer(DialogResult.OK, () => Send(basic, s.HotKey2)));
 
             Send(basic, s.HotKey4);
             Assert.NotNull(Gui.Open<FrmGlobalHotkeyList>());

@@ -33,6 +33,7 @@ namespace SecondKey.Tests
                 stub.Kill();
             }
             stub.WaitForExit();
+            File.Delete(data);
         }
 
         [Fact]
