@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -23,7 +22,6 @@ namespace SecondKey
         /// </summary>
         public static EventHandler<EventArgs> evhGUIStatusChange;
 
-        private IContainer components;
         private Button btnMyShortForms;
         private Button btnMyCapitals;
         private Button btnGlobalHotkeys;
@@ -57,18 +55,8 @@ namespace SecondKey
             usage.SetLastRunDate(DateTime.Now);
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
-            components = new Container();
             btnMyShortForms = new Button();
             btnMyCapitals = new Button();
             btnGlobalHotkeys = new Button();
