@@ -454,7 +454,7 @@ public sealed class AppSettings
                 File.Copy(GetTemplateBindingsPath(), GetBindingsPath());
 
             int TotalReadCount = 0;
-            settingTokens.Clear();
+            bindingModes.Clear();
             using (StreamReader objReader = new StreamReader(GetBindingsPath()))
             {
                 using (TextReader syncReader = TextReader.Synchronized(objReader))
@@ -838,11 +838,12 @@ public sealed class AppSettings
 
     /// <summary>
     /// Each line of the embedded resource is "key&gt;value". A missing resource gives a null
-    /// stream, and the StreamReader constructor then throws. Entries are added to the existing map,
-    /// so a key already present throws ArgumentException.
+    /// stream, and the StreamReader constructor then throws. The map is emptied first, so a reload
+    /// replaces it; a key repeated in the resource throws ArgumentException.
     /// </summary>
     private void LoadResourceMap()
     {
+        GetResourceMap().Clear();
         try
         {
             Assembly asm = Assembly.GetExecutingAssembly();

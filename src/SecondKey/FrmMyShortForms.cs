@@ -359,12 +359,11 @@ namespace SecondKey
             bool isDeleted = false;
             foreach (DataGridViewRow row in dataGridViewShortFormsList.SelectedRows)
             {
-                // Rows 0 to 9 can never be removed here. Meeting one stops the loop and skips the
-                // file rewrite.
+                // Rows 0 to 9 can never be removed here. Meeting one stops the loop; rows removed
+                // before it are still written to the file below.
                 if (row.Index < 10)
                 {
                     labelStatusMessage.Text = "Protection: Contacts are always FirstSaves!";
-                    isDeleted = false;
                     break;
                 }
                 // The map is changed before the rewrite below, because the file is rebuilt from

@@ -94,6 +94,15 @@ namespace SecondKey.Tests
             Assert.Equal("Protection: Contacts are always FirstSaves!", Gui.Get<Label>(dialog, "labelStatusMessage").Text);
             Assert.Equal(10, grid.Rows.Count);
 
+            // Where several rows can be selected, a row removed before the protected one is met
+            // leaves the file too.
+            Add(dialog, "brb", "be right back");
+            grid.ClearSelection();
+            grid.Rows[9].Selected = true;
+            grid.Rows[10].Selected = true;
+            Gui.Answer(DialogResult.Yes, () => Gui.Press(grid, Keys.Delete));
+            Assert.Equal(grid.Rows.Count, File.ReadAllLines(settings.GetMapPath()).Length);
+
             Assert.Null(Gui.Answer(DialogResult.OK, () => dialog.Close()));
             Assert.Equal(10, settings.GetPrimaryMap().Count);
         }

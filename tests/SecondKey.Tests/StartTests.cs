@@ -55,6 +55,11 @@ namespace SecondKey.Tests
             Assert.Equal(20, s.GetSecondaryMap().Count);
             Assert.Equal("London", s.GetSecondaryMap()["london"]);
             Assert.Equal("the", s.GetResourceMap()["teh"]);
+
+            // A reload replaces the map it already holds.
+            Assert.Null(Gui.Answer(DialogResult.OK, () => s.ReloadResourceMap()));
+            Assert.False(s.GetHasError());
+            Assert.Equal("the", s.GetResourceMap()["teh"]);
         }
 
         /// <summary>
@@ -79,6 +84,11 @@ namespace SecondKey.Tests
                     Binding(s, n).SetKeyMode((n + round) % 6);
                 }
                 basic.Close();
+                // Loading the bindings again applies the modes just saved, not the first ones.
+                s.LoadBindings();
+                s.ApplyBindingValues();
+                Assert.Equal(Enumerable.Range(1, 10).Select(n => (n + round) % 6),
+                    Enumerable.Range(1, 10).Select(n => Binding(s, n).GetKeyMode()));
 
                 basic = Start();
                 s = SettingsOf(basic);
