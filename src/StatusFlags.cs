@@ -71,7 +71,7 @@ public sealed class StatusFlags
         return keyMode;
     }
 
-    public void bv(int pCount)
+    public void SetCount(int pCount)
     {
         count = pCount;
     }

@@ -14,22 +14,22 @@ public sealed class UsageRecord
         count = pCount;
     }
 
-    public string fg()
+    public string GetWord()
     {
         return word;
     }
 
-    public string ff()
+    public string GetMeaning()
     {
         return meaning;
     }
 
-    public int abb()
+    public int GetCount()
     {
         return count;
     }
 
-    public void ff(int pCount)
+    public void SetCount(int pCount)
     {
         count = pCount;
     }

@@ -215,9 +215,9 @@ public sealed class UsageStore
             // incremented. A new record starting at 1 is added only when none matched.
             foreach (UsageRecord record in list)
             {
-                if (record.fg() == word && record.ff() == meaning)
+                if (record.GetWord() == word && record.GetMeaning() == meaning)
                 {
-                    record.ff(record.abb() + 1);
+                    record.SetCount(record.GetCount() + 1);
                     found = true;
                 }
             }
@@ -272,10 +272,11 @@ public sealed class UsageStore
                     for (int i = 0; i < list.Count; i++)
                     {
                         UsageRecord w = list[i];
-                        // The fields are written in the order ReadRecordFile expects: fg, ff, abb.
-                        // ReadRecordFile splits on '|', so VERTICALBAR has to be that character,
-                        // and a value containing '|' shifts the fields when read back.
-                        tw.WriteLine(w.fg() + GlobalStrings.VERTICALBAR + w.ff() + GlobalStrings.VERTICALBAR + w.abb());
+                        // The fields are written in the order ReadRecordFile expects: word,
+                        // meaning, count. ReadRecordFile splits on '|', so VERTICALBAR has to be
+                        // that character, and a value containing '|' shifts the fields when read
+                        // back.
+                        tw.WriteLine(w.GetWord() + GlobalStrings.VERTICALBAR + w.GetMeaning() + GlobalStrings.VERTICALBAR + w.GetCount());
                     }
                 }
             }
@@ -416,23 +417,23 @@ public sealed class UsageStore
                         String[] arr = line.Split('|');
                         if (arr[0] == GlobalStrings.APP)
                         {
-                            first.bv(Convert.ToInt32(arr[1]));
+                            first.SetCount(Convert.ToInt32(arr[1]));
                         }
                         else if (arr[0] == GlobalStrings.NOTE)
                         {
-                            second.bv(Convert.ToInt32(arr[1]));
+                            second.SetCount(Convert.ToInt32(arr[1]));
                         }
                         else if (arr[0] == GlobalStrings.AUTOCORRECT)
                         {
-                            third.bv(Convert.ToInt32(arr[1]));
+                            third.SetCount(Convert.ToInt32(arr[1]));
                         }
                         else if (arr[0] == StringLookup.nk(177405596))
                         {
-                            fourth.bv(Convert.ToInt32(arr[1]));
+                            fourth.SetCount(Convert.ToInt32(arr[1]));
                         }
                         else if (arr[0] == GlobalStrings.SYNONYMS)
                         {
-                            fifth.bv(Convert.ToInt32(arr[1]));
+                            fifth.SetCount(Convert.ToInt32(arr[1]));
                         }
                     }
                 }

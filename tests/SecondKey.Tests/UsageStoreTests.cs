@@ -65,7 +65,7 @@ namespace SecondKey.Tests
             Assert.Equal(new string[] { "brb|be right back|2", "brb|bring|1" }, File.ReadAllLines(store.GetPrimaryRecordsPath()));
             UsageStore read = NewStore(Folder);
             read.LoadRecords();
-            Assert.Equal(new int[] { 2, 1 }, read.GetPrimaryRecords().Select(r => r.abb()).ToArray());
+            Assert.Equal(new int[] { 2, 1 }, read.GetPrimaryRecords().Select(r => r.GetCount()).ToArray());
         }
 
         [Fact]
@@ -74,12 +74,12 @@ namespace SecondKey.Tests
             UsageStore store = NewStore(Folder);
             string path = Path.Combine(Folder, "records");
             File.WriteAllLines(path, new string[] { "brb|be right back|2", "", "btw|by the way|1" });
-            Assert.Equal(new string[] { "brb" }, store.ReadRecordFile(path).Select(r => r.fg()).ToArray());
+            Assert.Equal(new string[] { "brb" }, store.ReadRecordFile(path).Select(r => r.GetWord()).ToArray());
             Assert.False(store.IsFaulted());
 
             File.WriteAllLines(path, new string[] { "brb|be right back|2", "btw|by the way" });
             Assert.NotNull(Gui.Answer(DialogResult.OK, () =>
-                Assert.Equal(new string[] { "brb" }, store.ReadRecordFile(path).Select(r => r.fg()).ToArray())));
+                Assert.Equal(new string[] { "brb" }, store.ReadRecordFile(path).Select(r => r.GetWord()).ToArray())));
             Assert.True(store.IsFaulted());
         }
     }
