@@ -11,29 +11,29 @@ using System.IO;
 /// </summary>
 public sealed class UsageStore
 {
-    private List<UsageRecord> appsC;
-    private List<UsageRecord> snippetsC;
-    private List<UsageRecord> autocorrectC;
-    private List<UsageRecord> internetC;
+    private List<UsageRecord> tertiaryRecords;
+    private List<UsageRecord> secondaryRecords;
+    private List<UsageRecord> primaryRecords;
+    private List<UsageRecord> quaternaryRecords;
 
-    private string appsPath;
-    private string snippetsPath;
-    private string autocorrectPath;
-    private string internetPath;
-    private string fpropertiesPath;
-    private int appPropertyFontNote;
-    private int appPropertyFontDefinition;
-    private int appPropertyFontSynonyms;
-    private int appPropertyFontTranslation;
-    private int appPropertyFontFavourites;
-    private int appPropertyFontNotes;
-    private string iconPath;
-    private string appPath;
-    private DateTime logupdate;
-    private bool isException = false;
-    string appname = "";
-    string appcolor = "";
-    string apppath = "";
+    private string secondaryRecordsPath;
+    private string tertiaryRecordsPath;
+    private string primaryRecordsPath;
+    private string counterFilePath;
+    private string quaternaryRecordsPath;
+    private int sessionCount;
+    private int errorCount;
+    private int exportCount;
+    private int saveCount;
+    private int retryCount;
+    private int openCount;
+    private string settingsPath;
+    private string templatePath;
+    private DateTime lastRunDate;
+    private bool isFaulted = false;
+    string keyLayout = "";
+    string targetFolder = "";
+    string sourceFolder = "";
 
     /// <summary>
     /// Paths start empty, so BuildFilePaths must run before any load or save. The settings and
@@ -64,11 +64,11 @@ public sealed class UsageStore
     /// Does the same reset as the parameterless constructor, but with the identity already stored,
     /// so BuildFilePaths can follow directly. The fault flag keeps its field initializer, false.
     /// </summary>
-    public UsageStore(string p1, string p2, string p3)
+    public UsageStore(string pTargetFolder, string pKeyLayout, string pSourceFolder)
     {
-        appcolor = p1;
-        appname = p2;
-        apppath = p3;
+        targetFolder = pTargetFolder;
+        keyLayout = pKeyLayout;
+        sourceFolder = pSourceFolder;
         SetTertiaryRecords(new List<UsageRecord>());
         SetSecondaryRecords(new List<UsageRecord>());
         SetPrimaryRecords(new List<UsageRecord>());
@@ -126,44 +126,44 @@ public sealed class UsageStore
                 File.Copy(GetTemplatePath(), GetSettingsPath());
             }
             StreamReader sr = new StreamReader(GetSettingsPath());
-            using (TextReader tr2 = TextReader.Synchronized(sr))
+            using (TextReader tr = TextReader.Synchronized(sr))
             {
                 String line = String.Empty;
-                while ((line = tr2.ReadLine()) != null)
+                while ((line = tr.ReadLine()) != null)
                 {
                     // The value is only the text between the first and second ':', so any further
-                    // colons cut it short. A line with no ':' throws on arr2[1]. The catch then
+                    // colons cut it short. A line with no ':' throws on arr[1]. The catch then
                     // keeps the values read so far and sets the fault flag.
-                    String[] arr2 = line.Split(':');
-                    if (arr2[0] == GlobalStrings.NOTE)
+                    String[] arr = line.Split(':');
+                    if (arr[0] == GlobalStrings.NOTE)
                     {
-                        SetSessionCount(Convert.ToInt32(arr2[1]));
+                        SetSessionCount(Convert.ToInt32(arr[1]));
                     }
-                    else if (arr2[0] == GlobalStrings.SYNONYMS)
+                    else if (arr[0] == GlobalStrings.SYNONYMS)
                     {
-                        SetErrorCount(Convert.ToInt32(arr2[1]));
+                        SetErrorCount(Convert.ToInt32(arr[1]));
                     }
-                    else if (arr2[0] == GlobalStrings.INTERNET)
+                    else if (arr[0] == GlobalStrings.INTERNET)
                     {
-                        SetExportCount(Convert.ToInt32(arr2[1]));
+                        SetExportCount(Convert.ToInt32(arr[1]));
                     }
-                    else if (arr2[0] == GlobalStrings.TRANSLATION)
+                    else if (arr[0] == GlobalStrings.TRANSLATION)
                     {
-                        SetOpenCount(Convert.ToInt32(arr2[1]));
+                        SetOpenCount(Convert.ToInt32(arr[1]));
                     }
-                    else if (arr2[0] == GlobalStrings.LIST)
+                    else if (arr[0] == GlobalStrings.LIST)
                     {
-                        SetSaveCount(Convert.ToInt32(arr2[1]));
+                        SetSaveCount(Convert.ToInt32(arr[1]));
                     }
-                    else if (arr2[0] == GlobalStrings.DEFINITION)
+                    else if (arr[0] == GlobalStrings.DEFINITION)
                     {
-                        SetRetryCount(Convert.ToInt32(arr2[1]));
+                        SetRetryCount(Convert.ToInt32(arr[1]));
                     }
-                    else if (arr2[0] == GlobalStrings.LOG_UPDATE)
+                    else if (arr[0] == GlobalStrings.LOG_UPDATE)
                     {
                         // A null provider means the current culture is used. SaveSettings writes
                         // with the same FORMAT_DATE_TIME, so both places must change together.
-                        SetLastRunDate(DateTime.ParseExact(arr2[1], GlobalStrings.FORMAT_DATE_TIME, null));
+                        SetLastRunDate(DateTime.ParseExact(arr[1], GlobalStrings.FORMAT_DATE_TIME, null));
                     }
                 }
             }
@@ -230,26 +230,26 @@ public sealed class UsageStore
         WriteRecordFile(path, list);
     }
 
-    public void SetIdentity(string p1, string p2, string p3)
+    public void SetIdentity(string pTargetFolder, string pKeyLayout, string pSourceFolder)
     {
-        appcolor = p1;
-        appname = p2;
-        apppath = p3;
+        targetFolder = pTargetFolder;
+        keyLayout = pKeyLayout;
+        sourceFolder = pSourceFolder;
     }
 
     public void BuildFilePaths()
     {
-        // Each path is a base, a separator, appname, another separator, appname again, and a
-        // per-file suffix. The data files sit under appcolor.
-        SetSecondaryRecordsPath(appcolor + StringLookup.nk(177394603) + appname + StringLookup.nk(177394603) + appname + StringLookup.nk(177405916));
-        SetTertiaryRecordsPath(appcolor + StringLookup.nk(177394603) + appname + StringLookup.nk(177394603) + appname + StringLookup.nk(177405733));
-        SetCounterFilePath(appcolor + StringLookup.nk(177394603) + appname + StringLookup.nk(177394603) + appname + StringLookup.nk(177405709));
-        SetPrimaryRecordsPath(appcolor + StringLookup.nk(177394603) + appname + StringLookup.nk(177394603) + appname + StringLookup.nk(177405719));
-        SetQuaternaryRecordsPath(appcolor + StringLookup.nk(177394603) + appname + StringLookup.nk(177394603) + appname + StringLookup.nk(177405792));
-        SetSettingsPath(appcolor + StringLookup.nk(177394603) + appname + StringLookup.nk(177394603) + appname + StringLookup.nk(177405770));
+        // Each path is a base, a separator, keyLayout, another separator, keyLayout again, and a
+        // per-file suffix. The data files sit under targetFolder.
+        SetSecondaryRecordsPath(targetFolder + StringLookup.nk(177394603) + keyLayout + StringLookup.nk(177394603) + keyLayout + StringLookup.nk(177405916));
+        SetTertiaryRecordsPath(targetFolder + StringLookup.nk(177394603) + keyLayout + StringLookup.nk(177394603) + keyLayout + StringLookup.nk(177405733));
+        SetCounterFilePath(targetFolder + StringLookup.nk(177394603) + keyLayout + StringLookup.nk(177394603) + keyLayout + StringLookup.nk(177405709));
+        SetPrimaryRecordsPath(targetFolder + StringLookup.nk(177394603) + keyLayout + StringLookup.nk(177394603) + keyLayout + StringLookup.nk(177405719));
+        SetQuaternaryRecordsPath(targetFolder + StringLookup.nk(177394603) + keyLayout + StringLookup.nk(177394603) + keyLayout + StringLookup.nk(177405792));
+        SetSettingsPath(targetFolder + StringLookup.nk(177394603) + keyLayout + StringLookup.nk(177394603) + keyLayout + StringLookup.nk(177405770));
         // This has the same suffix as the settings path, so the template is the settings file name
-        // under apppath instead of appcolor.
-        SetTemplatePath(apppath + StringLookup.nk(177394603) + appname + StringLookup.nk(177394603) + appname + StringLookup.nk(177405770));
+        // under sourceFolder instead of targetFolder.
+        SetTemplatePath(sourceFolder + StringLookup.nk(177394603) + keyLayout + StringLookup.nk(177394603) + keyLayout + StringLookup.nk(177405770));
     }
 
     /// <summary>
@@ -258,7 +258,7 @@ public sealed class UsageStore
     /// </summary>
     public void WriteRecordFile(string path, List<UsageRecord> list)
     {
-        if (!isException)
+        if (!isFaulted)
         {
 
             try
@@ -330,42 +330,42 @@ public sealed class UsageStore
 
     public List<UsageRecord> GetTertiaryRecords()
     {
-        return appsC;
+        return tertiaryRecords;
     }
 
-    public void SetTertiaryRecords(List<UsageRecord> apps)
+    public void SetTertiaryRecords(List<UsageRecord> tertiaryRecords)
     {
-        this.appsC = apps;
+        this.tertiaryRecords = tertiaryRecords;
     }
 
     public List<UsageRecord> GetSecondaryRecords()
     {
-        return snippetsC;
+        return secondaryRecords;
     }
 
-    public void SetSecondaryRecords(List<UsageRecord> snippets)
+    public void SetSecondaryRecords(List<UsageRecord> secondaryRecords)
     {
-        this.snippetsC = snippets;
+        this.secondaryRecords = secondaryRecords;
     }
 
     public List<UsageRecord> GetPrimaryRecords()
     {
-        return autocorrectC;
+        return primaryRecords;
     }
 
-    public void SetPrimaryRecords(List<UsageRecord> autocorrect)
+    public void SetPrimaryRecords(List<UsageRecord> primaryRecords)
     {
-        this.autocorrectC = autocorrect;
+        this.primaryRecords = primaryRecords;
     }
 
     public List<UsageRecord> GetQuaternaryRecords()
     {
-        return internetC;
+        return quaternaryRecords;
     }
 
-    public void SetQuaternaryRecords(List<UsageRecord> internet)
+    public void SetQuaternaryRecords(List<UsageRecord> quaternaryRecords)
     {
-        this.internetC = internet;
+        this.quaternaryRecords = quaternaryRecords;
     }
 
     /// <summary>
@@ -486,151 +486,151 @@ public sealed class UsageStore
 
     public string GetSecondaryRecordsPath()
     {
-        return appsPath;
+        return secondaryRecordsPath;
     }
 
-    public void SetSecondaryRecordsPath(string appsPath)
+    public void SetSecondaryRecordsPath(string secondaryRecordsPath)
     {
-        this.appsPath = appsPath;
+        this.secondaryRecordsPath = secondaryRecordsPath;
     }
 
     public string GetTertiaryRecordsPath()
     {
-        return snippetsPath;
+        return tertiaryRecordsPath;
     }
 
-    public void SetTertiaryRecordsPath(string snippetsPath)
+    public void SetTertiaryRecordsPath(string tertiaryRecordsPath)
     {
-        this.snippetsPath = snippetsPath;
+        this.tertiaryRecordsPath = tertiaryRecordsPath;
     }
 
     public string GetPrimaryRecordsPath()
     {
-        return autocorrectPath;
+        return primaryRecordsPath;
     }
 
-    public void SetPrimaryRecordsPath(string autocorrectPath)
+    public void SetPrimaryRecordsPath(string primaryRecordsPath)
     {
-        this.autocorrectPath = autocorrectPath;
+        this.primaryRecordsPath = primaryRecordsPath;
     }
 
     public string GetCounterFilePath()
     {
-        return internetPath;
+        return counterFilePath;
     }
 
-    public void SetCounterFilePath(string internetPath)
+    public void SetCounterFilePath(string counterFilePath)
     {
-        this.internetPath = internetPath;
+        this.counterFilePath = counterFilePath;
     }
 
     public void SetQuaternaryRecordsPath(string path)
     {
-        this.fpropertiesPath = path;
+        this.quaternaryRecordsPath = path;
     }
 
     public string GetQuaternaryRecordsPath()
     {
-        return fpropertiesPath;
+        return quaternaryRecordsPath;
     }
 
     public int GetSessionCount()
     {
-        return appPropertyFontNote;
+        return sessionCount;
     }
 
-    public void SetSessionCount(int appPropertyFontNote)
+    public void SetSessionCount(int sessionCount)
     {
-        this.appPropertyFontNote = appPropertyFontNote;
+        this.sessionCount = sessionCount;
     }
 
     public int GetErrorCount()
     {
-        return appPropertyFontDefinition;
+        return errorCount;
     }
 
-    public void SetErrorCount(int appPropertyFontDefinition)
+    public void SetErrorCount(int errorCount)
     {
-        this.appPropertyFontDefinition = appPropertyFontDefinition;
+        this.errorCount = errorCount;
     }
 
     public int GetExportCount()
     {
-        return appPropertyFontSynonyms;
+        return exportCount;
     }
 
-    public void SetExportCount(int appPropertyFontSynonyms)
+    public void SetExportCount(int exportCount)
     {
-        this.appPropertyFontSynonyms = appPropertyFontSynonyms;
+        this.exportCount = exportCount;
     }
 
     public int GetSaveCount()
     {
-        return appPropertyFontTranslation;
+        return saveCount;
     }
 
-    public void SetSaveCount(int appPropertyFontTranslation)
+    public void SetSaveCount(int saveCount)
     {
-        this.appPropertyFontTranslation = appPropertyFontTranslation;
+        this.saveCount = saveCount;
     }
 
     public int GetRetryCount()
     {
-        return appPropertyFontFavourites;
+        return retryCount;
     }
 
-    public void SetRetryCount(int appPropertyFontFavourites)
+    public void SetRetryCount(int retryCount)
     {
-        this.appPropertyFontFavourites = appPropertyFontFavourites;
+        this.retryCount = retryCount;
     }
 
     public string GetSettingsPath()
     {
-        return iconPath;
+        return settingsPath;
     }
 
-    public void SetSettingsPath(string iconPath)
+    public void SetSettingsPath(string settingsPath)
     {
-        this.iconPath = iconPath;
+        this.settingsPath = settingsPath;
     }
 
     public string GetTemplatePath()
     {
-        return appPath;
+        return templatePath;
     }
 
-    public void SetTemplatePath(string appPath)
+    public void SetTemplatePath(string templatePath)
     {
-        this.appPath = appPath;
+        this.templatePath = templatePath;
     }
 
     public DateTime GetLastRunDate()
     {
-        return logupdate;
+        return lastRunDate;
     }
 
     public void SetLastRunDate(DateTime d)
     {
-        logupdate = d;
+        lastRunDate = d;
     }
 
     public bool IsFaulted()
     {
-        return isException;
+        return isFaulted;
     }
 
     public void SetFaulted(bool b)
     {
-        isException = b;
+        isFaulted = b;
     }
 
     public int GetOpenCount()
     {
-        return appPropertyFontNotes;
+        return openCount;
     }
 
-    public void SetOpenCount(int appPropertyFontNotes)
+    public void SetOpenCount(int openCount)
     {
-        this.appPropertyFontNotes = appPropertyFontNotes;
+        this.openCount = openCount;
     }
 }
