@@ -462,7 +462,7 @@ public sealed class UsageStore
     /// </summary>
     public void LoadRecords()
     {
-        List<UsageRecord> l = new List<UsageRecord>();
+        List<UsageRecord> l;
         if ((l = ReadRecordFile(GetPrimaryRecordsPath())) != null)
         {
             SetPrimaryRecords(l);

@@ -600,8 +600,7 @@ namespace SecondKey
 
         private bool IsTutorialOpen()
         {
-            FormCollection openForms = new FormCollection();
-            openForms = Application.OpenForms;
+            FormCollection openForms = Application.OpenForms;
             for (int i = 0; i < openForms.Count; i++)
             {
                 // This is an exact type match, so forms derived from FrmTutorial are not counted.

@@ -399,8 +399,7 @@ namespace SecondKey
 
         private bool IsTutorialForm()
         {
-            FormCollection fc = new FormCollection();
-            fc = Application.OpenForms;
+            FormCollection fc = Application.OpenForms;
             for (int i = 0; i < fc.Count; i++)
             {
                 // An exact type comparison, so only FrmTutorial itself counts, not a derived form.
