@@ -566,15 +566,15 @@ public sealed class AppSettings
                     using (TextReader syncReader = TextReader.Synchronized(objReader))
                     {
                         String readLine = String.Empty;
-                        int indefeders = 0;
+                        int lineIndex = 0;
                         while ((readLine = syncReader.ReadLine()) != null)
                         {
-                            if (indefeders <= 30)
+                            if (lineIndex <= 30)
                             {
                                 String[] splitString = readLine.Split('|');
                                 GetPrimaryMap().Add(splitString[0], splitString[1]);
                             }
-                            indefeders++;
+                            lineIndex++;
 
                         }
                     }
@@ -609,15 +609,15 @@ public sealed class AppSettings
                     using (TextReader syncReader = TextReader.Synchronized(objReader))
                     {
                         String readLine = String.Empty;
-                        int indefeders = 0;
+                        int lineIndex = 0;
                         while ((readLine = syncReader.ReadLine()) != null)
                         {
-                            if (indefeders <= 40)
+                            if (lineIndex <= 40)
                             {
                                 String[] splitString = readLine.Split('|');
                                 GetSecondaryMap().Add(splitString[0], splitString[1]);
                             }
-                            indefeders++;
+                            lineIndex++;
 
                         }
                     }
@@ -771,36 +771,36 @@ public sealed class AppSettings
     /// with Control alone, nothing is registered. Reading pHost.Handle creates the window handle if
     /// it does not exist yet.
     /// </summary>
-    private void RegisterHotKey(ref HotKeyRegistration pKeyHook, bool Enable, bool Control, bool Shift, Int32 NumercKey, SecondKey.Basic pHost)
+    private void RegisterHotKey(ref HotKeyRegistration pKeyHook, bool Enable, bool Control, bool Shift, Int32 NumericKey, SecondKey.Basic pHost)
     {
         if (Shift == false && Enable == true && Control == false)
         {
-            pKeyHook.UnregisterAndCheck(NumercKey, 2u, pHost.Handle);
+            pKeyHook.UnregisterAndCheck(NumericKey, 2u, pHost.Handle);
             return;
         }
         if (Shift == false && Enable == true && Control == true)
         {
-            pKeyHook.UnregisterAndCheck(NumercKey, 6u, pHost.Handle);
+            pKeyHook.UnregisterAndCheck(NumericKey, 6u, pHost.Handle);
             return;
         }
         if (Shift == true && Enable == false && Control == false)
         {
-            pKeyHook.UnregisterAndCheck(NumercKey, 1u, pHost.Handle);
+            pKeyHook.UnregisterAndCheck(NumericKey, 1u, pHost.Handle);
             return;
         }
         if (Shift == true && Enable == true && Control == false)
         {
-            pKeyHook.UnregisterAndCheck(NumercKey, 3u, pHost.Handle);
+            pKeyHook.UnregisterAndCheck(NumericKey, 3u, pHost.Handle);
             return;
         }
         if (Shift == true && Enable == false && Control == true)
         {
-            pKeyHook.UnregisterAndCheck(NumercKey, 5u, pHost.Handle);
+            pKeyHook.UnregisterAndCheck(NumericKey, 5u, pHost.Handle);
             return;
         }
         if (Shift == true && Enable == true && Control == true)
         {
-            pKeyHook.UnregisterAndCheck(NumercKey, 7u, pHost.Handle);
+            pKeyHook.UnregisterAndCheck(NumericKey, 7u, pHost.Handle);
         }
 
     }
