@@ -10,38 +10,37 @@ public sealed class VersionChecker
     /// field equals NAME, the reply's first field otherwise, and the innermost available exception
     /// message on any failure.
     /// </summary>
-    public string CheckForUpdate(string str)
+    public string CheckForUpdate(string installedVersion)
     {
-        string r;
-        string[] arr;
-        string s;
+        string reply;
+        string[] fields;
+        string status;
         try
         {
             IxbetiaClient client = new IxbetiaClient();
-            r = client.GetLatestVersion(GlobalStrings.APPLICATION_PRODUCT_NAME);
-            arr = r.Split(':');
-            s = String.Empty;
-            if (arr[0] == GlobalStrings.NAME)
+            reply = client.GetLatestVersion(GlobalStrings.APPLICATION_PRODUCT_NAME);
+            fields = reply.Split(':');
+            if (fields[0] == GlobalStrings.NAME)
             {
-                if (str == arr[1])
+                if (installedVersion == fields[1])
                 {
-                    s = GlobalStrings.UPDATED;
+                    status = GlobalStrings.UPDATED;
                 }
                 else
                 {
-                    s = GlobalStrings.UP_TO_DATE;
+                    status = GlobalStrings.UP_TO_DATE;
                 } 
             }
             else
             {
-                s = arr[0];
+                status = fields[0];
             }
             
         }
         catch (Exception e)
         {
-            s = e.InnerException != null ? e.InnerException.Message : e.Message;
+            status = e.InnerException != null ? e.InnerException.Message : e.Message;
         }
-        return s;
+        return status;
     }
 }
