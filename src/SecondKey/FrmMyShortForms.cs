@@ -12,17 +12,17 @@ namespace SecondKey
         #region Properties
 
         private AppSettings m_Settings = new AppSettings();
-        private string m_strFilePath;
-        private bool m_IsErrorMessage;
-        private bool m_IsContainKeyWords;
+        private string m_strKeyLayout;
+        private bool m_IsFormClosing;
+        private bool m_IsExpanded;
         /// <summary>
         /// The whole trimmed AS text must match, and it needs at least one character from this set:
         /// letters, digits, space, underscore, hyphen, dot and the listed punctuation.
         /// </summary>
         Regex _textMatch = new Regex(@"^[~`!@#$%^&*+=|\?/:;'{}()[.0-9a-zA-Z _-]+$");
+        int workingHeight;
         int taskBarHeight;
-        int loc;
-        int wid;
+        int screenWidth;
         #endregion
 
         #region Constructor
@@ -35,14 +35,14 @@ namespace SecondKey
         {
             InitializeComponent();
             m_Settings = objSettings;
-            m_strFilePath = m_Settings.GetKeyLayout();
-            m_IsErrorMessage = Basic.isFormClosing;
+            m_strKeyLayout = m_Settings.GetKeyLayout();
+            m_IsFormClosing = Basic.isFormClosing;
             m_Settings.SetOption6(false);
             // Height of the strip below the working area. For example, a 1080-pixel screen with a
-            // working area ending at 1040 gives loc 40 and taskBarHeight 1040.
-            loc = Screen.PrimaryScreen.Bounds.Bottom - Screen.PrimaryScreen.WorkingArea.Bottom;
-            taskBarHeight = (Screen.PrimaryScreen.Bounds.Height - loc);
-            wid = Screen.PrimaryScreen.Bounds.Width;
+            // working area ending at 1040 gives taskBarHeight 40 and workingHeight 1040.
+            taskBarHeight = Screen.PrimaryScreen.Bounds.Bottom - Screen.PrimaryScreen.WorkingArea.Bottom;
+            workingHeight = (Screen.PrimaryScreen.Bounds.Height - taskBarHeight);
+            screenWidth = Screen.PrimaryScreen.Bounds.Width;
             //Initialize
             labelStatusMessage.Text = string.Empty;
             HideFullHelp();
@@ -73,7 +73,7 @@ namespace SecondKey
 
         private void labelGetMoreSuggestions_Click(object sender, EventArgs e)
         {
-            if (!m_IsContainKeyWords)
+            if (!m_IsExpanded)
             {
                 DisplayFullHelp();
             }
@@ -257,7 +257,7 @@ namespace SecondKey
             CenterToScreen();
             // This flag records the expanded state, so the label click toggles between the two
             // sizes.
-            m_IsContainKeyWords = true;
+            m_IsExpanded = true;
         }
 
         private void HideFullHelp()
@@ -266,7 +266,7 @@ namespace SecondKey
             this.Height = 190;
             this.Width = 340;
             CenterToScreen();
-            m_IsContainKeyWords = false;
+            m_IsExpanded = false;
         }
 
         private void CheckAddEvents()
