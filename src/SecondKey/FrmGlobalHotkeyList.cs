@@ -120,16 +120,16 @@ namespace SecondKey
 
         private System.Windows.Forms.ToolTip toolTipGlobalHotkeys;
 
-        private AppSettings S = new AppSettings();
+        private AppSettings settings = new AppSettings();
 
         /// <summary>
-        /// Used only by set_key. The constructor uses its own local Marker for the initial labels.
+        /// Gives the display names of the key codes, for the constructor's labels and for set_key.
         /// </summary>
         private Marker KeyMarker = new Marker();
 
-        private String Hotkey16_Before;
+        private String keyLayout;
 
-        private bool StaticFormClosing;
+        private bool isFormClosing;
 
         /// <summary>
         /// Shows the ten stored bindings. Key names go into labels and modifiers into disabled
@@ -140,43 +140,42 @@ namespace SecondKey
             InitializeComponent();
             // This replaces the field's initial AppSettings. All later reads, including those in
             // CheckHotKey, go to the caller's instance.
-            S = Settings;
-            Marker B = new Marker();
-            Hotkey16_Before = S.GetKeyLayout();
+            settings = Settings;
+            keyLayout = settings.GetKeyLayout();
             // The shared flag is read once, at construction. If Basic.isFormClosing changes while
             // the dialog is open, that does not affect whether closing restores the main window.
-            StaticFormClosing = Basic.isFormClosing;
+            isFormClosing = Basic.isFormClosing;
             // InitializeComponent must run first, because it creates the labels and combos filled
             // here. Each key label gets the display string for the binding's key index.
-            Label143.Text = B.get_Key_String(S.GetKeyBinding1().Get_KeyIndex());
-            Label183.Text = B.get_Key_String(S.GetKeyBinding2().Get_KeyIndex());
-            Label184.Text = B.get_Key_String(S.GetKeyBinding3().Get_KeyIndex());
-            Label191.Text = B.get_Key_String(S.GetKeyBinding4().Get_KeyIndex());
-            Label192.Text = B.get_Key_String(S.GetKeyBinding5().Get_KeyIndex());
+            Label143.Text = KeyMarker.get_Key_String(settings.GetKeyBinding1().Get_KeyIndex());
+            Label183.Text = KeyMarker.get_Key_String(settings.GetKeyBinding2().Get_KeyIndex());
+            Label184.Text = KeyMarker.get_Key_String(settings.GetKeyBinding3().Get_KeyIndex());
+            Label191.Text = KeyMarker.get_Key_String(settings.GetKeyBinding4().Get_KeyIndex());
+            Label192.Text = KeyMarker.get_Key_String(settings.GetKeyBinding5().Get_KeyIndex());
             // Bindings 6 and 7 are placed out of numeric order. Label193 and ModifierList_Hotkey7
             // show binding 7, while Label194 and ModifierList_Hotkey9 show binding 6. CheckHotKey
             // pairs the combos with the same bindings, so any change here must be matched there.
-            Label193.Text = B.get_Key_String(S.GetKeyBinding7().Get_KeyIndex());
-            Label194.Text = B.get_Key_String(S.GetKeyBinding6().Get_KeyIndex());
-            Label195.Text = B.get_Key_String(S.GetKeyBinding8().Get_KeyIndex());
-            Label146.Text = B.get_Key_String(S.GetKeyBinding9().Get_KeyIndex());
-            Label207.Text = B.get_Key_String(S.GetKeyBinding10().Get_KeyIndex());
+            Label193.Text = KeyMarker.get_Key_String(settings.GetKeyBinding7().Get_KeyIndex());
+            Label194.Text = KeyMarker.get_Key_String(settings.GetKeyBinding6().Get_KeyIndex());
+            Label195.Text = KeyMarker.get_Key_String(settings.GetKeyBinding8().Get_KeyIndex());
+            Label146.Text = KeyMarker.get_Key_String(settings.GetKeyBinding9().Get_KeyIndex());
+            Label207.Text = KeyMarker.get_Key_String(settings.GetKeyBinding10().Get_KeyIndex());
             // Each combo box holds six items, so a modifier index must lie in -1 to 5. Any other
             // value makes the SelectedIndex setter throw and stops the dialog from being built.
             // Since the combos are disabled, these selections stay as set here and act as the
             // read-only display.
-            ModifierList_Hotkey22.SelectedIndex = S.GetKeyBinding1().Get_ModifierIndex();
-            ModifierList_Hotkey21.SelectedIndex = S.GetKeyBinding2().Get_ModifierIndex();
-            ModifierList_Hotkey20.SelectedIndex = S.GetKeyBinding3().Get_ModifierIndex();
-            ModifierList_Hotkey19.SelectedIndex = S.GetKeyBinding4().Get_ModifierIndex();
-            ModifierList_Hotkey8.SelectedIndex = S.GetKeyBinding5().Get_ModifierIndex();
+            ModifierList_Hotkey22.SelectedIndex = settings.GetKeyBinding1().Get_ModifierIndex();
+            ModifierList_Hotkey21.SelectedIndex = settings.GetKeyBinding2().Get_ModifierIndex();
+            ModifierList_Hotkey20.SelectedIndex = settings.GetKeyBinding3().Get_ModifierIndex();
+            ModifierList_Hotkey19.SelectedIndex = settings.GetKeyBinding4().Get_ModifierIndex();
+            ModifierList_Hotkey8.SelectedIndex = settings.GetKeyBinding5().Get_ModifierIndex();
             // Same crossing as the key labels: ModifierList_Hotkey7 takes binding 7 and
             // ModifierList_Hotkey9 takes binding 6.
-            ModifierList_Hotkey7.SelectedIndex = S.GetKeyBinding7().Get_ModifierIndex();
-            ModifierList_Hotkey9.SelectedIndex = S.GetKeyBinding6().Get_ModifierIndex();
-            ModifierList_Hotkey16.SelectedIndex = S.GetKeyBinding8().Get_ModifierIndex();
-            ModifierList_Hotkey17.SelectedIndex = S.GetKeyBinding9().Get_ModifierIndex();
-            ModifierList_Hotkey18.SelectedIndex = S.GetKeyBinding10().Get_ModifierIndex();
+            ModifierList_Hotkey7.SelectedIndex = settings.GetKeyBinding7().Get_ModifierIndex();
+            ModifierList_Hotkey9.SelectedIndex = settings.GetKeyBinding6().Get_ModifierIndex();
+            ModifierList_Hotkey16.SelectedIndex = settings.GetKeyBinding8().Get_ModifierIndex();
+            ModifierList_Hotkey17.SelectedIndex = settings.GetKeyBinding9().Get_ModifierIndex();
+            ModifierList_Hotkey18.SelectedIndex = settings.GetKeyBinding10().Get_ModifierIndex();
             // Tooltips go on the ten marker labels beside the rows, not on the key labels or the
             // combos.
             toolTipGlobalHotkeys.SetToolTip(Label196, StringLookup.nk(177389620));
@@ -957,7 +956,7 @@ namespace SecondKey
         /// </summary>
         private void FormClosing_Event(object sender, FormClosingEventArgs e)
         {
-            if (StaticFormClosing)
+            if (isFormClosing)
             {
                 Basic.frmBasicStaticForm.Show();
                 // Cleared after Show so that later dialogs built from now on do not restore the
@@ -1025,175 +1024,175 @@ namespace SecondKey
             // clashes with itself.
             if (HotkeyIndex == 1)
             {
-                if (idxModifier == ModifierList_Hotkey22.SelectedIndex && idxKey == S.GetKeyBinding1().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey22.SelectedIndex && idxKey == settings.GetKeyBinding1().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey21.SelectedIndex && idxKey == S.GetKeyBinding2().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey21.SelectedIndex && idxKey == settings.GetKeyBinding2().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey17.SelectedIndex && idxKey == S.GetKeyBinding9().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey17.SelectedIndex && idxKey == settings.GetKeyBinding9().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey20.SelectedIndex && idxKey == S.GetKeyBinding3().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey20.SelectedIndex && idxKey == settings.GetKeyBinding3().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey16.SelectedIndex && idxKey == S.GetKeyBinding8().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey16.SelectedIndex && idxKey == settings.GetKeyBinding8().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey19.SelectedIndex && idxKey == S.GetKeyBinding4().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey19.SelectedIndex && idxKey == settings.GetKeyBinding4().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey8.SelectedIndex && idxKey == S.GetKeyBinding5().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey8.SelectedIndex && idxKey == settings.GetKeyBinding5().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey9.SelectedIndex && idxKey == S.GetKeyBinding6().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey9.SelectedIndex && idxKey == settings.GetKeyBinding6().Get_KeyIndex())
                     return false;
             }
             else if (HotkeyIndex == 2)
             {
                 // Slot 2 is binding 1, so ModifierList_Hotkey22 is the pair left out of this
                 // branch.
-                if (idxModifier == ModifierList_Hotkey7.SelectedIndex && idxKey == S.GetKeyBinding7().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey7.SelectedIndex && idxKey == settings.GetKeyBinding7().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey21.SelectedIndex && idxKey == S.GetKeyBinding2().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey21.SelectedIndex && idxKey == settings.GetKeyBinding2().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey17.SelectedIndex && idxKey == S.GetKeyBinding9().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey17.SelectedIndex && idxKey == settings.GetKeyBinding9().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey20.SelectedIndex && idxKey == S.GetKeyBinding3().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey20.SelectedIndex && idxKey == settings.GetKeyBinding3().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey16.SelectedIndex && idxKey == S.GetKeyBinding8().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey16.SelectedIndex && idxKey == settings.GetKeyBinding8().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey19.SelectedIndex && idxKey == S.GetKeyBinding4().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey19.SelectedIndex && idxKey == settings.GetKeyBinding4().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey8.SelectedIndex && idxKey == S.GetKeyBinding5().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey8.SelectedIndex && idxKey == settings.GetKeyBinding5().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey9.SelectedIndex && idxKey == S.GetKeyBinding6().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey9.SelectedIndex && idxKey == settings.GetKeyBinding6().Get_KeyIndex())
                     return false;
             }
             else if (HotkeyIndex == 3)
             {
-                if (idxModifier == ModifierList_Hotkey7.SelectedIndex && idxKey == S.GetKeyBinding7().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey7.SelectedIndex && idxKey == settings.GetKeyBinding7().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey22.SelectedIndex && idxKey == S.GetKeyBinding1().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey22.SelectedIndex && idxKey == settings.GetKeyBinding1().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey17.SelectedIndex && idxKey == S.GetKeyBinding9().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey17.SelectedIndex && idxKey == settings.GetKeyBinding9().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey20.SelectedIndex && idxKey == S.GetKeyBinding3().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey20.SelectedIndex && idxKey == settings.GetKeyBinding3().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey16.SelectedIndex && idxKey == S.GetKeyBinding8().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey16.SelectedIndex && idxKey == settings.GetKeyBinding8().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey19.SelectedIndex && idxKey == S.GetKeyBinding4().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey19.SelectedIndex && idxKey == settings.GetKeyBinding4().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey8.SelectedIndex && idxKey == S.GetKeyBinding5().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey8.SelectedIndex && idxKey == settings.GetKeyBinding5().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey9.SelectedIndex && idxKey == S.GetKeyBinding6().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey9.SelectedIndex && idxKey == settings.GetKeyBinding6().Get_KeyIndex())
                     return false;
             }
             else if (HotkeyIndex == 4)
             {
-                if (idxModifier == ModifierList_Hotkey7.SelectedIndex && idxKey == S.GetKeyBinding7().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey7.SelectedIndex && idxKey == settings.GetKeyBinding7().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey22.SelectedIndex && idxKey == S.GetKeyBinding1().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey22.SelectedIndex && idxKey == settings.GetKeyBinding1().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey21.SelectedIndex && idxKey == S.GetKeyBinding2().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey21.SelectedIndex && idxKey == settings.GetKeyBinding2().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey20.SelectedIndex && idxKey == S.GetKeyBinding3().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey20.SelectedIndex && idxKey == settings.GetKeyBinding3().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey16.SelectedIndex && idxKey == S.GetKeyBinding8().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey16.SelectedIndex && idxKey == settings.GetKeyBinding8().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey19.SelectedIndex && idxKey == S.GetKeyBinding4().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey19.SelectedIndex && idxKey == settings.GetKeyBinding4().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey8.SelectedIndex && idxKey == S.GetKeyBinding5().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey8.SelectedIndex && idxKey == settings.GetKeyBinding5().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey9.SelectedIndex && idxKey == S.GetKeyBinding6().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey9.SelectedIndex && idxKey == settings.GetKeyBinding6().Get_KeyIndex())
                     return false;
             }
             else if (HotkeyIndex == 5)
             {
-                if (idxModifier == ModifierList_Hotkey7.SelectedIndex && idxKey == S.GetKeyBinding7().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey7.SelectedIndex && idxKey == settings.GetKeyBinding7().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey22.SelectedIndex && idxKey == S.GetKeyBinding1().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey22.SelectedIndex && idxKey == settings.GetKeyBinding1().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey17.SelectedIndex && idxKey == S.GetKeyBinding9().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey17.SelectedIndex && idxKey == settings.GetKeyBinding9().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey21.SelectedIndex && idxKey == S.GetKeyBinding2().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey21.SelectedIndex && idxKey == settings.GetKeyBinding2().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey20.SelectedIndex && idxKey == S.GetKeyBinding3().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey20.SelectedIndex && idxKey == settings.GetKeyBinding3().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey19.SelectedIndex && idxKey == S.GetKeyBinding4().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey19.SelectedIndex && idxKey == settings.GetKeyBinding4().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey8.SelectedIndex && idxKey == S.GetKeyBinding5().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey8.SelectedIndex && idxKey == settings.GetKeyBinding5().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey9.SelectedIndex && idxKey == S.GetKeyBinding6().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey9.SelectedIndex && idxKey == settings.GetKeyBinding6().Get_KeyIndex())
                     return false;
             }
             else if (HotkeyIndex == 6)
             {
-                if (idxModifier == ModifierList_Hotkey7.SelectedIndex && idxKey == S.GetKeyBinding7().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey7.SelectedIndex && idxKey == settings.GetKeyBinding7().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey22.SelectedIndex && idxKey == S.GetKeyBinding1().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey22.SelectedIndex && idxKey == settings.GetKeyBinding1().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey17.SelectedIndex && idxKey == S.GetKeyBinding9().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey17.SelectedIndex && idxKey == settings.GetKeyBinding9().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey21.SelectedIndex && idxKey == S.GetKeyBinding2().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey21.SelectedIndex && idxKey == settings.GetKeyBinding2().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey20.SelectedIndex && idxKey == S.GetKeyBinding3().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey20.SelectedIndex && idxKey == settings.GetKeyBinding3().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey16.SelectedIndex && idxKey == S.GetKeyBinding8().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey16.SelectedIndex && idxKey == settings.GetKeyBinding8().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey8.SelectedIndex && idxKey == S.GetKeyBinding5().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey8.SelectedIndex && idxKey == settings.GetKeyBinding5().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey9.SelectedIndex && idxKey == S.GetKeyBinding6().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey9.SelectedIndex && idxKey == settings.GetKeyBinding6().Get_KeyIndex())
                     return false;
             }
             else if (HotkeyIndex == 7)
             {
-                if (idxModifier == ModifierList_Hotkey7.SelectedIndex && idxKey == S.GetKeyBinding7().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey7.SelectedIndex && idxKey == settings.GetKeyBinding7().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey22.SelectedIndex && idxKey == S.GetKeyBinding1().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey22.SelectedIndex && idxKey == settings.GetKeyBinding1().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey17.SelectedIndex && idxKey == S.GetKeyBinding9().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey17.SelectedIndex && idxKey == settings.GetKeyBinding9().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey21.SelectedIndex && idxKey == S.GetKeyBinding2().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey21.SelectedIndex && idxKey == settings.GetKeyBinding2().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey20.SelectedIndex && idxKey == S.GetKeyBinding3().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey20.SelectedIndex && idxKey == settings.GetKeyBinding3().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey19.SelectedIndex && idxKey == S.GetKeyBinding4().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey19.SelectedIndex && idxKey == settings.GetKeyBinding4().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey16.SelectedIndex && idxKey == S.GetKeyBinding8().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey16.SelectedIndex && idxKey == settings.GetKeyBinding8().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey9.SelectedIndex && idxKey == S.GetKeyBinding6().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey9.SelectedIndex && idxKey == settings.GetKeyBinding6().Get_KeyIndex())
                     return false;
             }
             else if (HotkeyIndex == 8)
             {
-                if (idxModifier == ModifierList_Hotkey7.SelectedIndex && idxKey == S.GetKeyBinding7().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey7.SelectedIndex && idxKey == settings.GetKeyBinding7().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey22.SelectedIndex && idxKey == S.GetKeyBinding1().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey22.SelectedIndex && idxKey == settings.GetKeyBinding1().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey17.SelectedIndex && idxKey == S.GetKeyBinding9().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey17.SelectedIndex && idxKey == settings.GetKeyBinding9().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey21.SelectedIndex && idxKey == S.GetKeyBinding2().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey21.SelectedIndex && idxKey == settings.GetKeyBinding2().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey20.SelectedIndex && idxKey == S.GetKeyBinding3().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey20.SelectedIndex && idxKey == settings.GetKeyBinding3().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey19.SelectedIndex && idxKey == S.GetKeyBinding4().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey19.SelectedIndex && idxKey == settings.GetKeyBinding4().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey16.SelectedIndex && idxKey == S.GetKeyBinding8().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey16.SelectedIndex && idxKey == settings.GetKeyBinding8().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey8.SelectedIndex && idxKey == S.GetKeyBinding5().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey8.SelectedIndex && idxKey == settings.GetKeyBinding5().Get_KeyIndex())
                     return false;
             }
             else if (HotkeyIndex == 9)
             {
-                if (idxModifier == ModifierList_Hotkey7.SelectedIndex && idxKey == S.GetKeyBinding7().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey7.SelectedIndex && idxKey == settings.GetKeyBinding7().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey22.SelectedIndex && idxKey == S.GetKeyBinding1().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey22.SelectedIndex && idxKey == settings.GetKeyBinding1().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey17.SelectedIndex && idxKey == S.GetKeyBinding9().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey17.SelectedIndex && idxKey == settings.GetKeyBinding9().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey21.SelectedIndex && idxKey == S.GetKeyBinding2().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey21.SelectedIndex && idxKey == settings.GetKeyBinding2().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey19.SelectedIndex && idxKey == S.GetKeyBinding4().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey19.SelectedIndex && idxKey == settings.GetKeyBinding4().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey16.SelectedIndex && idxKey == S.GetKeyBinding8().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey16.SelectedIndex && idxKey == settings.GetKeyBinding8().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey8.SelectedIndex && idxKey == S.GetKeyBinding5().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey8.SelectedIndex && idxKey == settings.GetKeyBinding5().Get_KeyIndex())
                     return false;
-                if (idxModifier == ModifierList_Hotkey9.SelectedIndex && idxKey == S.GetKeyBinding6().Get_KeyIndex())
+                if (idxModifier == ModifierList_Hotkey9.SelectedIndex && idxKey == settings.GetKeyBinding6().Get_KeyIndex())
                     return false;
             }
 
